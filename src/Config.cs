@@ -470,21 +470,21 @@ namespace JalroVan
         private void WriteFuelLevel(ref StreamWriter wtr)
         {
             WriteFuelString(ref wtr, 
-                Enum.GetName(typeof(FuelLevelData),FuelLevelData.lt), main_lt );
+                Enum.GetName(typeof(FuelLevelData),FuelLevelData.fuel_qty_lt_), main_lt );
             WriteFuelString(ref wtr,
-                Enum.GetName(typeof(FuelLevelData), FuelLevelData.rt), main_rt);
+                Enum.GetName(typeof(FuelLevelData), FuelLevelData.fuel_qty_rt_), main_rt);
             WriteFuelString(ref wtr,
-                Enum.GetName(typeof(FuelLevelData), FuelLevelData.lt_2), second_lt);
+                Enum.GetName(typeof(FuelLevelData), FuelLevelData.fuel_qty_lt2_), second_lt);
             WriteFuelString(ref wtr,
-                Enum.GetName(typeof(FuelLevelData), FuelLevelData.rt_2), second_rt);        
+                Enum.GetName(typeof(FuelLevelData), FuelLevelData.fuel_qty_rt2_), second_rt);        
         }
         #endregion
 
         #region WriteFuelString
         /// <summary>
         /// The first five entries are written with named keys. The remaining 200 entries are
-        /// numbered points 000 to 199. For example, index 5 with name "lt" is written as
-        /// "lt000:value", and index 204 as "lt199:value".
+        /// numbered points 000 to 199. For example, index 5 with name "fuel_qty_lt_" is written
+        /// as "fuel_qty_lt_000:value", and index 204 as "fuel_qty_lt_199:value".
         /// </summary>
         private void WriteFuelString(ref StreamWriter wtr, string name, string[] fuel)
         {

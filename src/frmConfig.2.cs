@@ -1746,7 +1746,7 @@ namespace JalroVan
 			this.cboporta_mode.Enabled = false;
 			this.cboporta_mode.Items.AddRange(new object[] {
 															   "No Output",
-															   "Miroro Format",
+															   "Grob Format",
 															   "AT Cellular"});
 			this.cboporta_mode.Location = new System.Drawing.Point(80, 64);
 			this.cboporta_mode.Name = "cboporta_mode";

@@ -176,7 +176,6 @@ namespace JalroVan
                 }
                 SavePortBaudRate();
             }
-            Application.Exit();
         }
         /// <summary>
         /// Keeps the chosen port and rate for the next start.
@@ -526,7 +525,7 @@ namespace JalroVan
                 if (r != VMResp.MATCH)
                 {
                     endReturn = 4;
-                    if (r == VMResp.NEW_RATE)
+                    if (r == VMResp.NOT_MATCH)
                     {
                         MessageBox.Show("VM can not set baud rate:" + baud + ".", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     }

@@ -461,15 +461,15 @@ namespace JalroVan
 
             EnableStart(false);
 
-            // In auto mode the form is shown, the transfer runs, and the form closes within Load,
-            // so no user input is waited for.
+            // In auto mode the form is shown, the transfer runs, and the form closes right after
+            // Load, so no user input is waited for.
             if (auto != null)		//AUTO was specified so peform the transfer
             {
                 autoMode = true;
                 tabControl2.SelectedTab = tabTransfers;
                 Show();
                 runAutoProgram();
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
             }
             else
             {

@@ -1,0 +1,41 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JalroVan.Tests
+{
+    public class MainWindowTests
+    {
+        [Fact]
+        public void StartRestoresThePortAndBaudSavedAndClosingSavesThemAgain()
+        {
+            string xml = Path.Combine(Application.StartupPath, "JalroVan.xml");
+            try
+            {
+                CommSetting saved = new CommSetting();
+                saved.GetCommAtt.portName = "COM7";
+                saved.GetCommAtt.baudRate = "57600";
+                saved.Save();
+
+                frmConfig form = new frmConfig();
+                form.cmdString = "\"/PORT=COM7\" ";
+                form.Show();
+                Assert.Equal("COM7", Support.Get<ComboBox>(form, "cboPort").Text);
+                Assert.Equal("57600", Support.Get<ComboBox>(form, "cboBaudRate").Text);
+                Assert.Equal("Command Line: \"/PORT=COM7\" ", Support.Get<Label>(form, "lblStatus").Text);
+
+                Support.Get<ComboBox>(form, "cboBaudRate").Text = "38400";
+                form.Close();
+
+                CommSetting restored = new CommSetting();
+                restored.Load();
+                Assert.Equal("COM7", restored.GetCommAtt.portName);
+                Assert.Equal("38400", restored.GetCommAtt.baudRate);
+            }
+            finally
+            {
+                File.Delete(xml);
+            }
+        }
+    }
+}
