@@ -499,7 +499,11 @@ namespace JalroVan
             string path = Path.Combine(Application.StartupPath, "JalroVanHelp.pdf");
             try
             {
-                System.Diagnostics.Process.Start(path);
+                // Mono opens no document through the shell; on Linux xdg-open does.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+                else
+                    System.Diagnostics.Process.Start(path);
             }
             catch
             {

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,6 +38,45 @@ namespace JalroVan.Tests
             {
                 File.Delete(xml);
             }
+        }
+
+        [Fact]
+        public void HelpShowsFrmAdobeWhereNoPdfViewerStartsAndAboutShowsFrmAbout()
+        {
+            frmConfig form = new frmConfig();
+            form.cmdString = "";
+            form.Show();
+            bool adobeShown = false;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form adobe = Application.OpenForms.OfType<frmAdobe>().FirstOrDefault();
+                if (adobe != null)
+                {
+                    timer.Stop();
+                    adobeShown = true;
+                    adobe.Close();
+                }
+            };
+            string path = Environment.GetEnvironmentVariable("PATH");
+            try
+            {
+                Environment.SetEnvironmentVariable("PATH", "/nonexistent");
+                timer.Start();
+                Support.Call(form, "menuHelpHelp_Click", form, EventArgs.Empty);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.True(adobeShown);
+
+            Support.Call(form, "menuHelpAbout_Click", form, EventArgs.Empty);
+            frmAbout about = Application.OpenForms.OfType<frmAbout>().Single();
+            Assert.True(about.Visible);
+            about.Close();
+            form.Close();
         }
     }
 }
