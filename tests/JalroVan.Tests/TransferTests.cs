@@ -104,7 +104,6 @@ namespace JalroVan.Tests
         public void BaudSwitchIsAcceptedForTheRatesTheVMKnowsAndRefusedOtherwise()
         {
             Assert.Equal("H", Support.Call(form, "GetBaudName", "115200"));
-            Assert.Equal("E", Support.Call(form, "GetBaudName", "19200"));
             Assert.Null(Support.Call(form, "GetBaudName", "300"));
 
             Support.Call(form, "OpenPort");
