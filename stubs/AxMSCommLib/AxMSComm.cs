@@ -108,17 +108,10 @@ namespace AxMSCommLib
             {
                 int n = InBufferCount;
                 if (InputLen > 0 && n > InputLen) n = InputLen;
+                // The n bytes are already buffered, so one read takes them all.
                 byte[] buf = new byte[n];
-                int got = 0;
-                while (got < n)
-                {
-                    byte[] part = new byte[n - got];
-                    long r = (long)read(fd, part, (IntPtr)part.Length);
-                    if (r <= 0) break;
-                    Array.Copy(part, 0, buf, got, r);
-                    got += (int)r;
-                }
-                if (got < n) Array.Resize(ref buf, got);
+                long got = Math.Max((long)read(fd, buf, (IntPtr)n), 0);
+                if (got < n) Array.Resize(ref buf, (int)got);
                 return buf;
             }
         }
