@@ -303,6 +303,8 @@ namespace JalroVan
             catch (Exception)
             {
                 string dataString = Convert.ToString(ptr);            
+                // ReadDatafromFile shows the error and reports the load as failed.
+                throw;
             }
         }//AssigntoConfigArray
         #endregion
@@ -404,16 +406,21 @@ namespace JalroVan
         private void WriteDatatoFile(string fileName)
         {
             StreamWriter wtr = new StreamWriter(fileName);
+            try
+            {
+                WriteSysConfig(ref wtr);
 
-            WriteSysConfig(ref wtr);
+                WriteEngineData(ref wtr);
 
-            WriteEngineData(ref wtr);
+                WriteFuelLevel(ref wtr);
 
-            WriteFuelLevel(ref wtr);
-
-            WriteEnd(ref wtr);
-
-            wtr.Close();
+                WriteEnd(ref wtr);
+            }
+            finally
+            {
+                // The file is closed even when a write fails.
+                wtr.Close();
+            }
         }//WriteDatatoFile
         #endregion
 

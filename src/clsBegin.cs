@@ -74,8 +74,11 @@ namespace JalroVan
 
             for (int i = 0; i < args.Length; i++)
             {
-                // Only the text between the first and second '=' becomes the value.
+                // Only the text between the first and second '=' becomes the value. A switch
+                // without '=' has no value and is skipped, as if it were not given.
                 String[] arr = args[i].Split(delimiter);
+                if (arr.Length < 2)
+                    continue;
 
                 switch (arr[0].ToUpper())
                 {

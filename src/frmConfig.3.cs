@@ -21,7 +21,10 @@ namespace JalroVan
 			DialogResult r;
 			r = CheckSaveFile();
 			if (r == DialogResult.Cancel) 
+			{
+				AddControlChangeHandlers();
 				return;
+			}
 			this.Cursor = Cursors.WaitCursor;
 			// Each failed open asks whether to try another file. The loop ends only on a
 			// successful open or a "No" answer.
@@ -658,6 +661,7 @@ namespace JalroVan
 					myData.GetEngineData[index2].rm_ = myData.GetEngineData[index].rm_;
 				}
 			}
+			parm.Dispose();
 		}
 
 		/// <summary>

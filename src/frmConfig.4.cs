@@ -156,6 +156,9 @@ namespace JalroVan
                     }
                 }
                 SavePortBaudRate();
+                // Asked and saved here, so the Closing that Application.Exit raises must not
+                // ask and save again.
+                this.Closing -= new System.ComponentModel.CancelEventHandler(this.frmConfig_Closing);
             }
             Application.Exit();
         }
@@ -561,13 +564,14 @@ namespace JalroVan
             if (tMode == TransferMode.DOWNLOAD)
             {
                 // Handlers come off before the download fills the controls, so the refill does not
-                // raise DataChanged. This method does not add them back.
+                // raise DataChanged. They are added back when the download ends or is not started.
                 RemoveControlChangeHandlers();
 
                 // Cancel here returns before the port is opened, so there is nothing to close.
                 DialogResult r = CheckSaveFile();
                 if (r == DialogResult.Cancel)
                 {
+                    AddControlChangeHandlers();
                     return;
                 }
             }
@@ -585,7 +589,7 @@ namespace JalroVan
                 ShiftBaudRate();
 
                 // opened is set only by OpenPort. ClosePort, which also re-enables the buttons,
-                // runs only on this path.
+                // runs on this path and after an error.
                 if (opened)
                 {
 
@@ -608,7 +612,7 @@ namespace JalroVan
                 if (cancelled)
                 {
                     // Result codes used in this file: 3 port in use, 4 baud switch failed, 9 no OK
-                    // to upload, 10 cancelled, 11 nothing downloaded.
+                    // to upload, 10 cancelled or stopped by an error, 11 nothing downloaded.
                     endReturn = 10;
                     lblTransferStatus.Text = "Cancelled";
                 }
@@ -621,6 +625,17 @@ namespace JalroVan
                     MessageBox.Show(cboPort.Text + " already opened.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     lblTransferStatus.Text = cboPort.Text + " already opened.";
                 }
+                else if (!cancelled)
+                {
+                    // Any other error stops the transfer, which then counts as not done.
+                    endReturn = Convert.ToInt32(ExitCode.cancelled);
+                    MessageBox.Show(msg, "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                ClosePort();
+            }
+            if (tMode == TransferMode.DOWNLOAD)
+            {
+                AddControlChangeHandlers();
             }
             lblTransferStatus.Text = "";
 

@@ -184,7 +184,7 @@ namespace JalroVan
 			//reject is a byte array of unacceptable return values (not required, set to Nothing if no value)
 			//- used to check if the module is set to ready (the correct return value) or not ready (an incorrect return value).
 
-			DateTime tempDate;
+			DateTime tempDate = DateTime.Now;
 			byte[] temp = null;
 			TimeSpan ts;
 			int Timeout = 2;
@@ -201,7 +201,8 @@ namespace JalroVan
 			bool matchResp = false;
 			tS = DateTime.Now;
 			do {
-				tempDate = DateTime.Now;
+				if (temp == null)
+					tempDate = DateTime.Now;
 				Application.DoEvents();
 				// Waits until at least as many bytes as accept holds are buffered, so
 				// MatchResponse can index accept.Length bytes of what is read.
@@ -233,8 +234,8 @@ namespace JalroVan
 					retVal = VMResp.CANCEL;
 					break;
 				}
-				// tempDate is taken at the top of every pass, so this 2 second condition measures
-				// one pass only; in practice the loop ends through one of the breaks.
+				// tempDate stops at the pass of the first read, so a reply that matches neither
+				// pattern ends the loop 2 seconds later with NOT_MATCH.
 				ts = DateTime.Now - tempDate;
 			} while(ts.TotalSeconds < Timeout);
 			return retVal;
@@ -266,11 +267,18 @@ namespace JalroVan
 
 			Cursor = Cursors.WaitCursor;
 			// Bytes are sent one at a time with DoEvents between them, so the form stays
-			// responsive and a cancel can stop the upload mid-stream.
+			// responsive and a cancel can stop the upload mid-stream. The cancel is checked
+			// before each byte, as it closes the port.
 			for (cnt= 0; cnt < cntByte; cnt++){
                 byte[] temp = new byte[1];
 				temp[0] = ((byte) data[cnt]);
 				System.Windows.Forms.Application.DoEvents();
+				if (cancelled == true){
+					endReturn = 10;
+					lblTransferStatus.Text = "Cancelled";
+					Cursor = Cursors.Default;
+					return;
+				}
 				SendCmdtoPort(temp);
 				i++;
 				// A progress line is added every 1000 bytes sent; showCount - 1 selects that line
@@ -281,11 +289,6 @@ namespace JalroVan
 					lstMonitor.SelectedIndex = showCount-1;
 					lstMonitor.Refresh();
 					showCount++;
-				}
-				if (cancelled == true){
-					endReturn = 10;
-					lblTransferStatus.Text = "Cancelled";
-					return;
 				}
 			}
 			// Waits for the output buffer to drain so the reply check starts only after the whole
@@ -700,10 +703,13 @@ namespace JalroVan
                 ResetTemperatureRanges(temps[cnt], unit);
             }
             toConvert = Convert.ToString(numcht_shock.Value);
-            ConvertTemperature(ref toConvert, unit);
-            // Setting the value throws if the converted shock limit falls outside the control's
-            // Minimum or Maximum.
-            numcht_shock.Value = Convert.ToDecimal(toConvert);
+            // The shock limit is a rate in degrees per minute, so it takes the 9/5 scale but not
+            // the 32 degree offset of a point temperature. Setting the value throws if the
+            // converted shock limit falls outside the control's Minimum or Maximum.
+            if (unit == "F")
+                numcht_shock.Value = Convert.ToDecimal(toConvert) * 9 / 5;
+            else
+                numcht_shock.Value = Convert.ToDecimal(toConvert) * 5 / 9;
         }
         //clock utility
         private void rbLocal_Click(object sender, System.EventArgs e)

@@ -86,6 +86,9 @@ namespace JalroVan
 				{
 					components.Dispose();
 				}
+				// The bitmaps from SetImage hold their files open until they are disposed.
+				foreach (PictureBox pb in new PictureBox[] { pictureBox1, pictureBox2, pictureBox3, pictureBox4 })
+					if (pb.Image != null) pb.Image.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -955,7 +958,7 @@ namespace JalroVan
 		private void SetImage(ref PictureBox pb, string file)
 		{
 			// Image.FromFile throws if the bitmap is missing from the image folder under the
-			// startup path. It also keeps the file open while the image is in use.
+			// startup path. It also keeps the file open until Dispose disposes the image.
 			pb.Image = System.Drawing.Image.FromFile(file);
 		}
 

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace JalroVan.Tests
@@ -37,6 +39,21 @@ namespace JalroVan.Tests
             Assert.Equal("", config.GetVersion);
             Assert.Equal("", config.GetSN);
             Assert.Equal("1", config.GetConfigData[(int)SysConfig.initial_flag]);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void CompleteFlagWithValuesMissingFailsToLoadAndSaysWhy()
+        {
+            string[] lines = File.ReadAllLines(Support.Sample);
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, lines.Take(lines.Length - 100));
+
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                Assert.False(new Config().ReadDatafromFile(file));
+                Assert.Single(answer.Shown);
+            }
             File.Delete(file);
         }
     }

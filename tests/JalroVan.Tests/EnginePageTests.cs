@@ -100,8 +100,27 @@ namespace JalroVan.Tests
             Assert.Equal(237.78m, round(data.GetEngineData[(int)EngineData.CHT].hiRed_));
             Assert.Equal(37.78m, round(data.GetEngineData[(int)EngineData.CHT].loGreen_));
             Assert.Equal(118.33m, round(data.GetEngineData[(int)EngineData.OILT].hiRed_));
-            Assert.Equal(15.56m, Math.Round(Control<NumericUpDown>("numcht_shock").Value, 2));
+            Assert.Equal(33.33m, Math.Round(Control<NumericUpDown>("numcht_shock").Value, 2));
             Assert.Equal("2700", data.GetEngineData[(int)EngineData.RPM].hiRed_);
+        }
+
+        [Fact]
+        public void CancelAtTheSavePromptOfOpenOrDownloadKeepsEditsTracked()
+        {
+            Support.Call(form, "AddControlChangeHandlers");
+            Support.Set(form, "tMode", Support.Enum("TransferMode", "DOWNLOAD"));
+            foreach (string step in new[] { "menuFileOpen_Click", "TransferData" })
+            {
+                Support.Set(form, "saveData", false);
+                using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.Cancel))
+                {
+                    Support.Call(form, step, step == "TransferData" ? new object[0] : new object[] { form, EventArgs.Empty });
+                    Assert.Equal(new[] { "Save the data?" }, answer.Shown);
+                }
+                Support.Set(form, "saveData", true);
+                Control<TextBox>("txtFlightID").Text += "1";
+                Assert.False(Support.Get<bool>(form, "saveData"), step);
+            }
         }
 
         [Fact]

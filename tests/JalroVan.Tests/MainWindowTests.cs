@@ -11,6 +11,11 @@ namespace JalroVan.Tests
         [Fact]
         public void StartRestoresThePortAndBaudSavedAndClosingSavesThemAgain()
         {
+            clsBegin begin = new clsBegin();
+            Support.Call(begin, "ParseCommandLine", new object[] { new[] { "/port=com3", "/BAUD" } });
+            Assert.Equal("COM3", Support.Get<string>(begin, "port"));
+            Assert.Null(Support.Get<string>(begin, "baud"));
+
             string xml = Path.Combine(Application.StartupPath, "JalroVan.xml");
             try
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -78,6 +79,39 @@ namespace JalroVan.Tests
                 output = err.Result;
                 return p.ExitCode;
             }
+        }
+    }
+
+    /// <summary>
+    /// Answers every MessageBox shown while it lives with the given result, and keeps the texts
+    /// shown; nobody clicks in CI.
+    /// </summary>
+    public sealed class MessageBoxAnswer : IDisposable
+    {
+        public readonly List<string> Shown = new List<string>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+
+        public MessageBoxAnswer(System.Windows.Forms.DialogResult answer)
+        {
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                {
+                    if (open.GetType().Name == "MessageBoxForm" && open.Visible)
+                    {
+                        Shown.Add(Support.Get<string>(open, "msgbox_text"));
+                        open.DialogResult = answer;
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 

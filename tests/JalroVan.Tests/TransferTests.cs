@@ -82,7 +82,9 @@ namespace JalroVan.Tests
             Assert.Equal("N123CD", Support.Get<TextBox>(form, "txtAircraftID").Text);
             Assert.Equal("38400", Support.Get<ComboBox>(form, "cboBaudRate").Text);
 
+            Support.Set(form, "saveData", true);
             Support.Get<TextBox>(form, "txtFlightID").Text = "42";
+            Assert.False(Support.Get<bool>(form, "saveData"));
             Transfer("UPLOAD");
             string held = File.ReadAllText(vm.Config);
             Assert.Contains("flight_id:42\r\n", held);
@@ -109,7 +111,47 @@ namespace JalroVan.Tests
             Support.Call(form, "OpenPort");
             Assert.Equal(Support.Enum("VMResp", "MATCH"), Support.Call(form, "QueryBaudRates", "F"));
             Assert.Equal(Support.Enum("VMResp", "NOT_MATCH"), Support.Call(form, "QueryBaudRates", "Z"));
+            // A reply that is neither pattern: the echo of a lone carriage return.
+            Support.Call(form, "SendCmdtoPort", new byte[] { 13 });
+            using (new System.Threading.Timer(delegate { Support.Set(form, "cancelled", true); }, null, 10000, -1))
+                Assert.Equal(Support.Enum("VMResp", "NOT_MATCH"), Support.Call(form, "CheckReturn", new byte[] { 79 }, null));
             Support.Call(form, "ClosePort");
+        }
+
+        [Fact]
+        public void CancelOrAnErrorDuringAnUploadClosesThePortAndSaysSo()
+        {
+            Support.Call(form, "DisplayConfigFileData", Support.Sample);
+            Support.Set(form, "tMode", Support.Enum("TransferMode", "UPLOAD"));
+            Timer cancel = new Timer();
+            cancel.Interval = 10;
+            cancel.Tick += delegate
+            {
+                if (Support.Get<Label>(form, "lblTransferStatus").Text == "Sending configuration data ...")
+                {
+                    cancel.Stop();
+                    Support.Call(form, "btnCancel_Click", form, EventArgs.Empty);
+                }
+            };
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                cancel.Start();
+                Support.Call(form, "TransferData");
+                Assert.Equal(new[] { "Transfer cancelled and port closed!" }, answer.Shown);
+            }
+            Assert.Equal(10, form.endReturn);
+            Assert.Equal(Cursors.Default, form.Cursor);
+            Assert.False(Support.Get<bool>(form, "opened"));
+
+            form.endReturn = 0;
+            Support.Get<ComboBox>(form, "cboBaudRate").Text = "300";
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                Support.Call(form, "TransferData");
+                Assert.Single(answer.Shown);
+            }
+            Assert.Equal(10, form.endReturn);
+            Assert.False(Support.Get<bool>(form, "opened"));
         }
 
         [Fact]
