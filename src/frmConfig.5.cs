@@ -694,7 +694,6 @@ namespace JalroVan
         {
             string[] temps = { "EGT", "CHT", "TIT", "TITMAX", "OILT" };
             int cnt;
-            string toConvert;
             // engineUnit is set first so that a re-entry through the radio handlers does not ask
             // again.
             engineUnit = unit;
@@ -702,14 +701,13 @@ namespace JalroVan
             {
                 ResetTemperatureRanges(temps[cnt], unit);
             }
-            toConvert = Convert.ToString(numcht_shock.Value);
             // The shock limit is a rate in degrees per minute, so it takes the 9/5 scale but not
             // the 32 degree offset of a point temperature. Setting the value throws if the
             // converted shock limit falls outside the control's Minimum or Maximum.
             if (unit == "F")
-                numcht_shock.Value = Convert.ToDecimal(toConvert) * 9 / 5;
+                numcht_shock.Value = numcht_shock.Value * 9 / 5;
             else
-                numcht_shock.Value = Convert.ToDecimal(toConvert) * 5 / 9;
+                numcht_shock.Value = numcht_shock.Value * 5 / 9;
         }
         //clock utility
         private void rbLocal_Click(object sender, System.EventArgs e)
