@@ -100,7 +100,7 @@ namespace JalroVan
 					ts = DateTime.Now - tPrev;
                     if (ts.TotalSeconds > 5)
                     {
-                        endReturn = 7; 
+                        endReturn = Convert.ToInt32(ExitCode.timeOut); 
                         lblTransferStatus.Text = "Time out.";
                         lblTransferStatus.Refresh();
                         MessageBox.Show("Time out. Download Failed!", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -167,7 +167,7 @@ namespace JalroVan
 			cancelled = true;
 			ClosePort();
 			MessageBox.Show("Transfer cancelled and port closed!", "JalroVan");
-			endReturn = 10;
+			endReturn = Convert.ToInt32(ExitCode.cancelled);
 		}
 		private void SendCmdtoPort(byte[] cmd)
 		{
@@ -224,7 +224,7 @@ namespace JalroVan
 				else if (temp == null &  !cancelled) {
 					ts = DateTime.Now - tS;
 					if (ts.TotalSeconds >= TimeoutResp){
-						endReturn = 7; 
+						endReturn = Convert.ToInt32(ExitCode.timeOut); 
 						lblTransferStatus.Text = "Time out";
 						retVal = VMResp.NO_RESPONSE;
 						break;
@@ -274,7 +274,7 @@ namespace JalroVan
 				temp[0] = ((byte) data[cnt]);
 				System.Windows.Forms.Application.DoEvents();
 				if (cancelled == true){
-					endReturn = 10;
+					endReturn = Convert.ToInt32(ExitCode.cancelled);
 					lblTransferStatus.Text = "Cancelled";
 					Cursor = Cursors.Default;
 					return;
@@ -349,7 +349,7 @@ namespace JalroVan
 
             if (checkOne == false)
             {
-                endReturn = 4;
+                endReturn = Convert.ToInt32(ExitCode.invalidBaud);
                 cboBaudRate.Text = DEFAULT_BAUD;
                 cboBaudRate.Refresh();
                 MessageBox.Show("Baud rate is missing or invalid. Exit the program.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -374,7 +374,7 @@ namespace JalroVan
                 }
                 if (checkOne2 == false)
                 {
-                    endReturn = 2;
+                    endReturn = Convert.ToInt32(ExitCode.invalidPort);
                     cboPort.Text = "";
                     cboPort.Refresh();
                     MessageBox.Show("Port doesn't exist.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -384,7 +384,7 @@ namespace JalroVan
             else
             {
                 MessageBox.Show("Port is not set on the command line.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                endReturn = 1;
+                endReturn = Convert.ToInt32(ExitCode.invalidParam);
                 return; //Exit!!
             }
 
@@ -404,7 +404,7 @@ namespace JalroVan
                     }
                     catch
                     {
-                        endReturn = 6;
+                        endReturn = Convert.ToInt32(ExitCode.canNotCreateFile);
                         MessageBox.Show("Could not create the downloaded file: " + file , "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;	//Exit!!
                     }
@@ -415,7 +415,7 @@ namespace JalroVan
                     {
                         if (!File.Exists(file))
                         {
-                            endReturn = 5;
+                            endReturn = Convert.ToInt32(ExitCode.invalidFile);
                             MessageBox.Show("Configuration file: " + file + " doesn't exist.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;	//Exit!!
                         }
@@ -429,18 +429,18 @@ namespace JalroVan
                     else
                     {
                         MessageBox.Show("Configuration file is not set on the command line. Exit the program.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        endReturn = 1;
+                        endReturn = Convert.ToInt32(ExitCode.invalidParam);
                         return;	//Exit!!
                     }
                     tMode = TransferMode.UPLOAD;
                     break;
                 default:
                     MessageBox.Show("Invalid auto setting. Exit the program.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    endReturn = 1;
+                    endReturn = Convert.ToInt32(ExitCode.invalidParam);
                     return;	//Exit!!
             }
 
-            if (endReturn == 0)
+            if (endReturn == Convert.ToInt32(ExitCode.success))
             {
                 Refresh();
                 Application.DoEvents();

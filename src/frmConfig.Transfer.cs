@@ -219,7 +219,7 @@ namespace JalroVan
         private void DisplayTableInDatagrid()
         {
             int i;
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < COUNT_COLUMN; i++)
             {
                 // Declare DataColumn and DataRow variables.
                 DataColumn column = new DataColumn();
@@ -250,7 +250,7 @@ namespace JalroVan
             for (r = 0; r < COUNT_ROW; r++)
             {
                 row = dt.Rows[r];
-                for (c = 0; c < 5; c++)
+                for (c = 0; c < COUNT_COLUMN; c++)
                 {
                     switch (c)
                     {
@@ -288,8 +288,8 @@ namespace JalroVan
             DataGridTableStyle dataGridStyle = new DataGridTableStyle();
             // Must equal dt.TableName, "FUEL LEVEL", or the grid ignores this style.
             dataGridStyle.MappingName = "FUEL LEVEL";
-            DataGridTextBoxColumn[] tbCol = new DataGridTextBoxColumn[5];
-            for (i = 0; i < 5; i++)
+            DataGridTextBoxColumn[] tbCol = new DataGridTextBoxColumn[COUNT_COLUMN];
+            for (i = 0; i < COUNT_COLUMN; i++)
             {
                 tbCol[i] = new DataGridTextBoxColumn();
                 tbCol[i].HeaderText = colName[i];
@@ -527,7 +527,7 @@ namespace JalroVan
                 // Any reply other than MATCH sets endReturn 4 and leaves the link at 19200.
                 if (r != VMResp.MATCH)
                 {
-                    endReturn = 4;
+                    endReturn = Convert.ToInt32(ExitCode.invalidBaud);
                     if (r == VMResp.NOT_MATCH)
                     {
                         MessageBox.Show("VM can not set baud rate:" + baud + ".", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -613,7 +613,7 @@ namespace JalroVan
                 {
                     // Result codes used in this file: 3 port in use, 4 baud switch failed, 9 no OK
                     // to upload, 10 cancelled or stopped by an error, 11 nothing downloaded.
-                    endReturn = 10;
+                    endReturn = Convert.ToInt32(ExitCode.cancelled);
                     lblTransferStatus.Text = "Cancelled";
                 }
                 string msg = e.Message;
@@ -621,7 +621,7 @@ namespace JalroVan
                 // sets endReturn 3.
                 if (msg.IndexOf("0x800A1F45") != -1)
                 {
-                    endReturn = 3;
+                    endReturn = Convert.ToInt32(ExitCode.portOpened);
                     MessageBox.Show(cboPort.Text + " already opened.", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     lblTransferStatus.Text = cboPort.Text + " already opened.";
                 }
@@ -688,7 +688,7 @@ namespace JalroVan
 
             if (cancelled)
             {
-                endReturn = 10;
+                endReturn = Convert.ToInt32(ExitCode.cancelled);
                 lblTransferStatus.Text = "Cancelled.";
                 return;
             }
@@ -714,7 +714,7 @@ namespace JalroVan
             }
             else
             {
-                endReturn = 11;
+                endReturn = Convert.ToInt32(ExitCode.noDataDownloaded);
                 MessageBox.Show("No Data downloaded!", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
@@ -753,17 +753,17 @@ namespace JalroVan
                     SendConfig(bData);
       
                     // A non-zero endReturn set while sending stops here, before the cancel check.
-                    if(endReturn != 0)
+                    if(endReturn != Convert.ToInt32(ExitCode.success))
                         return;
                     if (cancelled)
                     {
-                        endReturn = 10;
+                        endReturn = Convert.ToInt32(ExitCode.cancelled);
                         lblTransferStatus.Text = "Cancelled";
                         return;
                     }
                 }
                 else
-                    endReturn = 9;
+                    endReturn = Convert.ToInt32(ExitCode.noOK);
             }
         }
         #endregion Data Transfer     
