@@ -113,12 +113,12 @@ namespace JalroVan
             }
             // On timeout the partial data is still returned; callers must check endReturn (7) to
             // tell it from a complete download.
-            byte[] retVol = new byte[dataArr.Count];
+            byte[] retVal = new byte[dataArr.Count];
             for (cnt2 = 0; cnt2 <= dataArr.Count - 1; cnt2++)
             {
-                retVol[cnt2] = Convert.ToByte(dataArr[cnt2]);
+                retVal[cnt2] = Convert.ToByte(dataArr[cnt2]);
             }
-            return retVol;
+            return retVal;
         }
         /// <summary>
         /// Returns true when the ASCII text of the last 20 bytes contains "end_of_syscfg".
@@ -184,7 +184,7 @@ namespace JalroVan
 			//reject is a byte array of unacceptable return values (not required, set to Nothing if no value)
 			//- used to check if the module is set to ready (the correct return value) or not ready (an incorrect return value).
 
-			DateTime tempDate = DateTime.Now;
+			DateTime tFirstRead = DateTime.Now;
 			byte[] temp = null;
 			TimeSpan ts;
 			int Timeout = 2;
@@ -197,12 +197,12 @@ namespace JalroVan
 			//'   VMResp.Cancel - canceled/"CANCEL" (port error at down-level, or Cnl button)
 			//'Local Variables
 			int cntr = accept.Length;
-			DateTime tS;
+			DateTime tStart;
 			bool matchResp = false;
-			tS = DateTime.Now;
+			tStart = DateTime.Now;
 			do {
 				if (temp == null)
-					tempDate = DateTime.Now;
+					tFirstRead = DateTime.Now;
 				Application.DoEvents();
 				// Waits until at least as many bytes as accept holds are buffered, so
 				// MatchResponse can index accept.Length bytes of what is read.
@@ -222,7 +222,7 @@ namespace JalroVan
 					}
 				}
 				else if (temp == null &  !cancelled) {
-					ts = DateTime.Now - tS;
+					ts = DateTime.Now - tStart;
 					if (ts.TotalSeconds >= TimeoutResp){
 						endReturn = Convert.ToInt32(ExitCode.timeOut); 
 						lblTransferStatus.Text = "Time out";
@@ -234,9 +234,9 @@ namespace JalroVan
 					retVal = VMResp.CANCEL;
 					break;
 				}
-				// tempDate stops at the pass of the first read, so a reply that matches neither
+				// tFirstRead stops at the pass of the first read, so a reply that matches neither
 				// pattern ends the loop 2 seconds later with NOT_MATCH.
-				ts = DateTime.Now - tempDate;
+				ts = DateTime.Now - tFirstRead;
 			} while(ts.TotalSeconds < Timeout);
 			return retVal;
 		}
@@ -334,20 +334,20 @@ namespace JalroVan
 
             //Verify none of the entries are invalid.
             string[] bRate = {DEFAULT_BAUD, "38400", "57600", "115200"};
-            bool checkOne = false;
+            bool validBaud = false;
             int cnt;
             for (cnt = 0; cnt < bRate.Length; cnt++)
             {
                 if (baud == bRate[cnt])
                 {
-                    checkOne = true;
+                    validBaud = true;
                     cboBaudRate.Text = baud;
                     cboBaudRate.Refresh();
                     break; 
                 }
             }
 
-            if (checkOne == false)
+            if (validBaud == false)
             {
                 endReturn = Convert.ToInt32(ExitCode.invalidBaud);
                 cboBaudRate.Text = DEFAULT_BAUD;
@@ -359,20 +359,20 @@ namespace JalroVan
             if (port != null)
             {
                 int maxItem = cboPort.Items.Count;
-                bool checkOne2 = false;
+                bool portFound = false;
                 int cnt2;
                 for (cnt2 = 0; cnt2 < maxItem; cnt2++)
                 {
                     // The port must match a detected entry in cboPort exactly, including case.
                     if (port == (string)cboPort.Items[cnt2])
                     {
-                        checkOne2 = true;
+                        portFound = true;
                         cboPort.Text = port;
                         cboPort.Refresh();
                         break; 
                     }
                 }
-                if (checkOne2 == false)
+                if (portFound == false)
                 {
                     endReturn = Convert.ToInt32(ExitCode.invalidPort);
                     cboPort.Text = "";
@@ -575,7 +575,7 @@ namespace JalroVan
                 return;
             }
 
-            bool isNumber = false;
+            bool isValid = false;
 
             int cnt;
             for (cnt = 0; cnt < textLen; cnt++)
@@ -586,20 +586,20 @@ namespace JalroVan
                 // fail the check.
                 if (b >= 48 & b <= 57)
                 {
-                    isNumber = true;
+                    isValid = true;
                 }
                 else if (b >= 65 & b <= 90)
                 {
-                    isNumber = true;
+                    isValid = true;
                 }
                 else
                 {
-                    isNumber = false;
+                    isValid = false;
                     break;
                 }
             }
 
-            if (isNumber == false)
+            if (isValid == false)
             {
                 MessageBox.Show("N number only accepts 0-9 numbers and A-Z (uppercase) letters",
                     "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);

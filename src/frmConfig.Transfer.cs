@@ -196,16 +196,16 @@ namespace JalroVan
             // "12.3". If parsing fails, the error box is shown and "0.0" is returned.
             if (txtValue.IndexOf(".") != -1)
             {
-                double llen = 0;
+                double number = 0;
                 try
                 {
-                    llen = Convert.ToDouble(txtValue);
+                    number = Convert.ToDouble(txtValue);
                 }
                 catch
                 {
                     MessageBox.Show("Data \"" + name + "\" contains an error. ", "JalroVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                txtValue = String.Format("{0:#0.0}", llen);
+                txtValue = String.Format("{0:#0.0}", number);
             }
             return txtValue;
         }
@@ -479,37 +479,39 @@ namespace JalroVan
             btnDownload.Enabled = true;
             btnUpload.Enabled = true;
         }
-        private VMResp QueryBaudRates(string x)
+        private VMResp QueryBaudRates(string rateName)
         {
             // The query always goes out at 19200, the same rate OpenPort and ClosePort use, so
             // both ends agree before any switch.
             axMSComm.Settings = "19200,n,8,1";
             int rateLocation = 4;
             // Index 4 (rateLocation) is the zero placeholder in each command; SetRateByte
-            // overwrites it with the rate name's first character. rate1 ends in 13, but rate2 and
-            // rate3 have no terminator and are only compared against the reply.
-            byte[] rate1 = new byte[] { 36, 68, 66, 80, 0, 13 };//$DBP   change to new BR and save only. Disconnect and shift to new BR to reconnect<CR>.
-            byte[] rate2 = new byte[] { 36, 68, 66, 78, 0 };//$DBN   send new BR name<CR> response alone<CR><LF>
-            byte[] rate3 = new byte[] { 36, 68, 66, 65, 0 };//$DBA   send new BR name<CR> response See BR^   BR is current rate if switch accepted  else x
-            SetRateByte(ref rate1[rateLocation], x);
-            SetRateByte(ref rate2[rateLocation], x);
-            SetRateByte(ref rate3[rateLocation], x);
+            // overwrites it with the rate name's first character. rateCmd ends in 13, but
+            // rateRefused and rateAccepted have no terminator and are only compared against the
+            // reply.
+            byte[] rateCmd = new byte[] { 36, 68, 66, 80, 0, 13 };//$DBP   change to new BR and save only. Disconnect and shift to new BR to reconnect<CR>.
+            byte[] rateRefused = new byte[] { 36, 68, 66, 78, 0 };//$DBN   send new BR name<CR> response alone<CR><LF>
+            byte[] rateAccepted = new byte[] { 36, 68, 66, 65, 0 };//$DBA   send new BR name<CR> response See BR^   BR is current rate if switch accepted  else x
+            SetRateByte(ref rateCmd[rateLocation], rateName);
+            SetRateByte(ref rateRefused[rateLocation], rateName);
+            SetRateByte(ref rateAccepted[rateLocation], rateName);
             
-            SendCmdtoPort(rate1);
+            SendCmdtoPort(rateCmd);
             Application.DoEvents();
-            VMResp r = CheckReturn(rate3, rate2);
+            VMResp r = CheckReturn(rateAccepted, rateRefused);
 
             return r;
           
         }
 
         /// <summary>
-        /// Only the first character of x is used. An empty string throws IndexOutOfRangeException
-        /// and a null one (GetBaudName found no match) throws NullReferenceException.
+        /// Only the first character of rateName is used. An empty string throws
+        /// IndexOutOfRangeException and a null one (GetBaudName found no match) throws
+        /// NullReferenceException.
         /// </summary>
-        private void SetRateByte(ref byte rate, string x)
+        private void SetRateByte(ref byte rate, string rateName)
         {
-            char c = x[0];
+            char c = rateName[0];
             int y = (int)c;
             rate = (byte)y;
         }
@@ -853,20 +855,20 @@ namespace JalroVan
             string fName = "";
 
             // Displays a SaveFileDialog so the user can choose where to save the config file.
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.DefaultExt = "cfg";
-            openFileDialog1.Filter = "Config File (*.cfg)|*.cfg";
-            openFileDialog1.AddExtension = true;
-            openFileDialog1.FilterIndex = 1;
-            openFileDialog1.OverwritePrompt = true;
-            openFileDialog1.Title = "Save Config Data to a File";
-            openFileDialog1.FileName = fName;
-            openFileDialog1.InitialDirectory = Application.StartupPath;
-            openFileDialog1.RestoreDirectory = true;
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.DefaultExt = "cfg";
+            saveFileDialog1.Filter = "Config File (*.cfg)|*.cfg";
+            saveFileDialog1.AddExtension = true;
+            saveFileDialog1.FilterIndex = 1;
+            saveFileDialog1.OverwritePrompt = true;
+            saveFileDialog1.Title = "Save Config Data to a File";
+            saveFileDialog1.FileName = fName;
+            saveFileDialog1.InitialDirectory = Application.StartupPath;
+            saveFileDialog1.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                fName = openFileDialog1.FileName;
+                fName = saveFileDialog1.FileName;
             }
             return fName;
 
@@ -892,8 +894,8 @@ namespace JalroVan
             string p = cboPort.Text;
             // Expects text like "COM3", which gives 3. Text without the three-letter prefix or
             // with a non-numeric tail throws.
-            short strLen = Convert.ToInt16(p.Substring(3, p.Length - 3));
-            axMSComm.CommPort = strLen;
+            short portNumber = Convert.ToInt16(p.Substring(3, p.Length - 3));
+            axMSComm.CommPort = portNumber;
             try
             {
                 // Any open port is closed first so the settings below apply to a fresh open.

@@ -65,7 +65,7 @@ namespace JalroVan
 		/// <summary>
 		/// When this is set, Load appends it to the title as the temperature unit.
 		/// </summary>
-		string temptUnit = null;  // For Display in title bar
+		string temperatureUnit = null;  // For Display in title bar
 		
 		public frmEngineParm()
 		{
@@ -663,7 +663,7 @@ namespace JalroVan
 		{
 			set
 			{
-				temptUnit = value;
+				temperatureUnit = value;
 			}
 		}
 
@@ -687,9 +687,9 @@ namespace JalroVan
 			string tempTitle = orgTitle;
 			int gaugeCount;
 
-			if(temptUnit != null)
+			if(temperatureUnit != null)
 			{
-				tempTitle = tempTitle + "    ( Temperature Unit: " + temptUnit + " )";
+				tempTitle = tempTitle + "    ( Temperature Unit: " + temperatureUnit + " )";
 			}
          
 			// The caller must set Text to the parameter name before showing the form. A title not
