@@ -302,7 +302,6 @@ namespace JalroVan
             }
             catch (Exception)
             {
-                string dataString = Convert.ToString(ptr);            
                 // ReadDatafromFile shows the error and reports the load as failed.
                 throw;
             }
@@ -544,7 +543,6 @@ namespace JalroVan
 
             for (int i = 0; i < numParm; i++)
             {
-                paramStr = "";
                 paramStr = name.PadLeft(ENGINE_DATA_NAME_LEN, ' ') + SPACE;
                 paramStr = WriteConfigString(paramStr, parmName[i], parmVal[i]);
                 allStr = allStr + paramStr;

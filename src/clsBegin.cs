@@ -32,7 +32,6 @@ namespace JalroVan
         static int Main(string[] args)
         {
 
-            int endReturn = 0;
             String cmdString = "";
 
             // Wraps each argument in quotes and joins them with spaces, so arguments that contain
@@ -57,9 +56,7 @@ namespace JalroVan
 
             // The exit code comes from the form. It is 0 unless the form sets another value before
             // it closes.
-            endReturn = fMain.endReturn;
-
-            return endReturn;
+            return fMain.endReturn;
         }//main
 
         #endregion

@@ -285,7 +285,7 @@ namespace JalroVan
 			// Every configData entry is expected to be a string. FormatString is keyed by the enum
 			// member's name, and that name is found by the enum's ordinal position, so the
 			// SysConfig order must match the configData layout.
-			string tmp = (string)configData[index];
+			string tmp = configData[index];
 			string[] sysconfignames = Enum.GetNames(typeof(SysConfig));
 			string nm = sysconfignames[index];
 			tmp = FormatString(tmp,nm);
@@ -295,7 +295,7 @@ namespace JalroVan
 		private void SetSysConfig(SysConfig enumName,ref ComboBox ctl)
 		{
 			int index = (int)enumName;
-			string tmp = (string)configData[index];
+			string tmp = configData[index];
 			string[] sysconfignames = Enum.GetNames(typeof(SysConfig));
 			string nm = sysconfignames[index];
 			tmp = FormatString(tmp,nm);
@@ -371,7 +371,7 @@ namespace JalroVan
 		private void SetSysConfig(SysConfig enumName,ref NumericUpDown ctl)
 		{
 			int index = (int)enumName;
-			string tmp = (string)configData[index];
+			string tmp = configData[index];
 			string[] sysconfignames = Enum.GetNames(typeof(SysConfig));
 			string nm = sysconfignames[index];
 			tmp = FormatString(tmp,nm);
@@ -416,7 +416,7 @@ namespace JalroVan
 		private void SetSysConfig(SysConfig enumName, ref ArrayList ctl)
 		{
 			int index = (int)enumName;
-			string tmp = (string)configData[index];
+			string tmp = configData[index];
 			// Stored radio codes are 1-based. For example, "1" selects the first button in the
 			// list built by AddButtonstoArray. A "0" or a code above the button count throws.
 			int i = Convert.ToInt32(tmp)-1; //get 0 start value from tmp

@@ -57,7 +57,6 @@ namespace JalroVan
             byte[] tempVals;
             int cnt2;
             int showCount = 1000;
-            int cnt3;
             while (true)
             {
                 // The end marker is checked before reading more input, so a transfer shorter than
@@ -85,10 +84,9 @@ namespace JalroVan
                     if (dataArr.Count / showCount >= 1)
                     {
                         lstMonitor.Items.Add("Received " + showCount + " bytes");
-                        cnt3 = showCount / 1000;
                         // Assumes the list held no other entries before the progress lines; the
                         // row picked is showCount/1000 - 1, e.g. 0 for the first 1000 bytes.
-                        lstMonitor.SelectedIndex = cnt3 - 1;
+                        lstMonitor.SelectedIndex = showCount / 1000 - 1;
                         lstMonitor.Refresh();
                         showCount += 1000;
                     }
@@ -250,7 +248,7 @@ namespace JalroVan
 			int byteCount = compareByte.Length;
 			int cnt;
 			for (cnt = 0; cnt < byteCount; cnt++){
-				if (getByte[cnt] != (byte) compareByte[cnt]){
+				if (getByte[cnt] != compareByte[cnt]){
 					retVal = false;
 					break;
 				}
@@ -271,7 +269,7 @@ namespace JalroVan
 			// before each byte, as it closes the port.
 			for (cnt= 0; cnt < cntByte; cnt++){
                 byte[] temp = new byte[1];
-				temp[0] = ((byte) data[cnt]);
+				temp[0] = data[cnt];
 				System.Windows.Forms.Application.DoEvents();
 				if (cancelled == true){
 					endReturn = Convert.ToInt32(ExitCode.cancelled);
@@ -284,8 +282,7 @@ namespace JalroVan
 				// A progress line is added every 1000 bytes sent; showCount - 1 selects that line
 				// only if the list was empty when the upload began.
 				if (i == showCount*1000){
-					string i1 = Convert.ToString(i);
-					lstMonitor.Items.Add("Sent " + i1 + " bytes");
+					lstMonitor.Items.Add("Sent " + i + " bytes");
 					lstMonitor.SelectedIndex = showCount-1;
 					lstMonitor.Refresh();
 					showCount++;
@@ -307,9 +304,8 @@ namespace JalroVan
 		{
 			string s = "import succeeded";
 			byte[] temp = System.Text.Encoding.ASCII.GetBytes(s);
-			byte[] temp1 = null;
 
-			VMResp resp = CheckReturn(temp, temp1);
+			VMResp resp = CheckReturn(temp, null);
 			if (resp == VMResp.MATCH){
 				lstMonitor.Items.Add(s);
 				lstMonitor.SelectedIndex = lstMonitor.Items.Count - 1;
@@ -644,10 +640,8 @@ namespace JalroVan
             ConvertTemperature(ref strct.loGreen_, unit);
             ConvertTemperature(ref strct.loRed_, unit);
             ConvertTemperature(ref strct.autoHi_, unit);
-            // The struct was changed as a copy, so it is assigned back through a ref into the
-            // array element.
-            ref EngineParmStruct r = ref myData.GetEngineData[i];
-            r = strct;
+            // The struct was changed as a copy, so it is assigned back into the array element.
+            myData.GetEngineData[i] = strct;
         }
         private void ConvertTemperature(ref string val, string unit)
         {
@@ -716,8 +710,7 @@ namespace JalroVan
         }
         private void rbGMT_Click(object sender, System.EventArgs e)
         {
-            DateTime _t = DateTime.Now;
-            dtTimePicker.Value = _t.ToUniversalTime();
+            dtTimePicker.Value = DateTime.Now.ToUniversalTime();
         }
         private VMResp SetClock(DateTime dt)
         {
@@ -725,8 +718,7 @@ namespace JalroVan
             byte[] cmd;
             byte[] cmdToCheck;
             VMResp retVal;
-            byte[] temp = { 13 };
-            cmd = temp;
+            cmd = new byte[] { 13 };
             // Adds 3 seconds before sending the time, to allow for the delay until the instrument
             // sets its clock.
             dt = dt.Add(new TimeSpan(0, 0, 0, 3));
@@ -761,13 +753,10 @@ namespace JalroVan
         private void cmdSetClock_Click(object sender, System.EventArgs e)
         {
             byte[] cmdToCheck;
-            byte[] cmd;
             VMResp iResp;
             DateTime dt;
 
-            byte[] temp = { 13 };
-            cmdToCheck = temp;
-            cmd = null;
+            cmdToCheck = new byte[] { 13 };
             cmdSetClock.Enabled = false;
             Cursor = Cursors.WaitCursor;
             try
@@ -782,7 +771,7 @@ namespace JalroVan
                 // instrument is ready before the clock is set.
                 SendCmdtoPort(cmdToCheck);
                 //same command check in button press
-                iResp = CheckReturn(cmdToCheck, cmd);
+                iResp = CheckReturn(cmdToCheck, null);
 
                 if (iResp == VMResp.MATCH)
                 {

@@ -511,9 +511,7 @@ namespace JalroVan
         /// </summary>
         private void SetRateByte(ref byte rate, string rateName)
         {
-            char c = rateName[0];
-            int y = (int)c;
-            rate = (byte)y;
+            rate = (byte)rateName[0];
         }
 
         private void ShiftBaudRate()
@@ -585,7 +583,7 @@ namespace JalroVan
             {
                 OpenPort();
                 byte[] cmd = new byte[]{36,77,13};// vm sent if cancelled normally. Is added to bytes out count.
-                SendCmdtoPort((cmd));
+                SendCmdtoPort(cmd);
 
                 // The baud switch is sent after the command above, on the same 19200 link.
                 ShiftBaudRate();
@@ -744,9 +742,8 @@ namespace JalroVan
                 lblTransferStatus.Text = "Waiting for VM OK response...";
 
 
-                byte [] response = null;
                 // The second pattern is null, so only the OK reply counts as MATCH.
-                VMResp resp = CheckReturn(responseOk, response);
+                VMResp resp = CheckReturn(responseOk, null);
                 if(resp == VMResp.MATCH)
                 {
                     lblTransferStatus.Text = "Sending configuration data ...";
