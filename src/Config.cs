@@ -280,31 +280,23 @@ namespace JalroVan
         #region AssigntoConfigArray
         /// <summary>
         /// Fills the arrays in the same order WriteDatatoFile writes them: 52 system values, then
-        /// 16×11 = 176 engine values, then four tables of 205. That is 1048 values in all.
+        /// 16×11 = 176 engine values, then four tables of 205. That is 1048 values in all. A list
+        /// that runs short throws; ReadDatafromFile shows the error and reports the load as failed.
         /// </summary>
         private void AssigntoConfigArray(ArrayList data)
         {
             int ptr = 0;
-            try 
-            {
 
-                AssigntoConfigData(data, ref ptr);
+            AssigntoConfigData(data, ref ptr);
 
-                AssigntoEngineData(data, ref ptr);
+            AssigntoEngineData(data, ref ptr);
 
-                // The tables are filled in the order left, right, second left, second right, which
-                // matches WriteFuelLevel.
-                AssigntoFuelLevel(data, ref ptr, ref main_lt);
-                AssigntoFuelLevel(data, ref ptr, ref main_rt);
-                AssigntoFuelLevel(data, ref ptr, ref second_lt);
-                AssigntoFuelLevel(data, ref ptr, ref second_rt);
-
-            }
-            catch (Exception)
-            {
-                // ReadDatafromFile shows the error and reports the load as failed.
-                throw;
-            }
+            // The tables are filled in the order left, right, second left, second right, which
+            // matches WriteFuelLevel.
+            AssigntoFuelLevel(data, ref ptr, ref main_lt);
+            AssigntoFuelLevel(data, ref ptr, ref main_rt);
+            AssigntoFuelLevel(data, ref ptr, ref second_lt);
+            AssigntoFuelLevel(data, ref ptr, ref second_rt);
         }//AssigntoConfigArray
         #endregion
 
